@@ -313,6 +313,37 @@ namespace RttiPPT
 	[Serializable]
 	[DesignerCategory("code")]
 	[XmlType(AnonymousType = true, Namespace = "http://www.thalesgroup.com/rtti/PushPort/v12")]
+	[XmlRoot(Namespace = "http://www.thalesgroup.com/rtti/PushPort/v12", IsNullable = false)]
+	public class Pport
+	{
+		[XmlElement("FailureResp", typeof(StatusType))]
+		[XmlElement("GetFullSnapshotReq", typeof(object))]
+		[XmlElement("GetSnapshotReq", typeof(object))]
+		[XmlElement("QueryTimetable", typeof(object))]
+		[XmlElement("SnapshotId", typeof(string))]
+		[XmlElement("StartUpdateReq", typeof(object))]
+		[XmlElement("StopUpdateReq", typeof(object))]
+		[XmlElement("TimeTableId", typeof(string))]
+		[XmlElement("sR", typeof(DataResponse))]
+		[XmlElement("uR", typeof(PportUR))]
+		[XmlChoiceIdentifier("ItemElementName")]
+		public object Item { get; set; }
+
+		[XmlIgnore]
+		public ItemChoiceType1 ItemElementName { get; set; }
+
+		[XmlAttribute]
+		public DateTime ts { get; set; }
+
+		[XmlAttribute]
+		public string version { get; set; }
+	}
+
+	[GeneratedCode("xsd", "4.0.30319.18020")]
+	[DebuggerStepThrough]
+	[Serializable]
+	[DesignerCategory("code")]
+	[XmlType(AnonymousType = true, Namespace = "http://www.thalesgroup.com/rtti/PushPort/v12")]
 	public class PportUR : DataResponse
 	{
 		[XmlAttribute]

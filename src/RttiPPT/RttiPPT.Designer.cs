@@ -32,4 +32,39 @@ namespace RttiPPT
 		[XmlAttribute]
 		public string ttrefversion { get; set; }
 	}
+	[GeneratedCode("xsd", "4.0.30319.18020")]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough]
+	[Serializable]
+	[XmlType(Namespace = "http://thalesgroup.com/RTTI/PushPortStatus/root_1")]
+	public class StatusType
+	{
+		[XmlAttribute]
+		public string code { get; set; }
+
+		[XmlText]
+		public string Value { get; set; }
+	}
+	[GeneratedCode("xsd", "4.0.30319.18020")]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough]
+	[Serializable]
+	[XmlType(Namespace = "http://www.thalesgroup.com/rtti/PushPort/CommonTypes/v1")]
+	public class DisruptionReasonType
+	{
+		[XmlAttribute]
+		public string tiploc { get; set; }
+
+		[DefaultValue(false)]
+		[XmlAttribute]
+		public bool near { get; set; }
+
+		[XmlText]
+		public int Value { get; set; }
+
+		public DisruptionReasonType()
+		{
+			near = false;
+		}
+	}
 }
