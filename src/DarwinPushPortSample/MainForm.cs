@@ -15,6 +15,7 @@ namespace DarwinPushPortSample
 	{
 		private readonly XmlSerializer serializer = new XmlSerializer(typeof(Pport));
 		private IConnection connection;
+		private int messageCount;
 
 		public MainForm()
 		{
@@ -66,6 +67,7 @@ namespace DarwinPushPortSample
 				var xml = new MemoryStream();
 				using (var gzip = new GZipStream(new MemoryStream(((IBytesMessage)message).Content), CompressionMode.Decompress))
 					gzip.CopyTo(xml);
+				WriteToZip(xml.ToArray());
 				xml.Position = 0;
 				AddLine(Describe((Pport)serializer.Deserialize(xml)));
 			}
@@ -88,7 +90,22 @@ namespace DarwinPushPortSample
 			return counts.Count == 0 ? line : line + ": " + string.Join(", ", counts);
 		}
 
-		private void ShowError(string error) => AddLine("Error: " + error);
+		private void WriteToZip(byte[] xml)
+		{
+			string path = Settings.Default.WriteQueueMessagesToZip;
+			if (string.IsNullOrEmpty(path))
+				return;
+			using (ZipArchive zip = ZipFile.Open(path, ZipArchiveMode.Update))
+			using (Stream entry = zip.CreateEntry(DateTime.Now.ToString("yyyyMMdd-HHmmss.fff") + "-" + ++messageCount + ".xml").Open())
+				entry.Write(xml, 0, xml.Length);
+		}
+
+		private void ShowError(string error)
+		{
+			AddLine("Error: " + error);
+			if (!string.IsNullOrEmpty(Settings.Default.ErrorLog))
+				File.AppendAllText(Settings.Default.ErrorLog, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + error + Environment.NewLine);
+		}
 
 		private void AddLine(string line) => BeginInvoke(new Action(() => messageList.Items.Add(line)));
 	}

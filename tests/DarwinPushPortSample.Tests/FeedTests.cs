@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -114,6 +115,41 @@ namespace DarwinPushPortSample.Tests
 				Send(Update("AutoStartTest"));
 				Assert.NotNull(WaitForLine(form, "AutoStartTest"));
 			});
+		}
+
+		[Fact]
+		public void EachMessageIsWrittenToTheZip()
+		{
+			string zipPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zip");
+			Settings.Default["WriteQueueMessagesToZip"] = zipPath;
+			WithWindow(form =>
+			{
+				Click(form, "startButton");
+				Send(Update("ZipTest1"));
+				Send(Update("ZipTest2"));
+				Assert.NotNull(WaitForLine(form, "ZipTest2"));
+			});
+			using (ZipArchive zip = ZipFile.OpenRead(zipPath))
+			{
+				Assert.Equal(2, zip.Entries.Count);
+				using (var entry = new StreamReader(zip.Entries[1].Open()))
+					Assert.Equal(Update("ZipTest2"), entry.ReadToEnd());
+			}
+		}
+
+		[Fact]
+		public void BadMessageIsLoggedAndTheNextIsShown()
+		{
+			string logPath = Path.GetTempFileName();
+			Settings.Default["ErrorLog"] = logPath;
+			WithWindow(form =>
+			{
+				Click(form, "startButton");
+				Send("<Other/>");
+				Send(Update("AfterBadTest"));
+				Assert.NotNull(WaitForLine(form, "AfterBadTest"));
+			});
+			Assert.Contains("Bad message: <Other xmlns=''> was not expected.", File.ReadAllText(logPath));
 		}
 	}
 }
