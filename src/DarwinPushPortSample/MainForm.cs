@@ -103,8 +103,9 @@ namespace DarwinPushPortSample
 		private void ShowError(string error)
 		{
 			AddLine("Error: " + error);
-			if (!string.IsNullOrEmpty(Settings.Default.ErrorLog))
-				File.AppendAllText(Settings.Default.ErrorLog, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + error + Environment.NewLine);
+			string path = Settings.Default.ErrorLog;
+			if (!string.IsNullOrEmpty(path))
+				File.AppendAllText(path, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + error + Environment.NewLine);
 		}
 
 		private void AddLine(string line) => BeginInvoke(new Action(() => messageList.Items.Add(line)));

@@ -181,8 +181,9 @@ namespace Apache.NMS
 			}
 			if (frame.Headers.TryGetValue("content-length", out string length))
 			{
-				frame.Body = reader.ReadBytes(int.Parse(length));
-				if (frame.Body.Length < int.Parse(length))
+				int size = int.Parse(length);
+				frame.Body = reader.ReadBytes(size);
+				if (frame.Body.Length < size)
 					throw new EndOfStreamException();
 				reader.ReadByte();
 			}
