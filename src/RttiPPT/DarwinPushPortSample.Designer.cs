@@ -1,4 +1,3 @@
-using RttiPPT;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -378,7 +377,7 @@ namespace DarwinPushPortSample.Properties
 			{
 				if (resourceMan == null)
 				{
-					ResourceManager resourceManager = (resourceMan = new ResourceManager("DarwinPushPortSample.Properties.Resources", typeof(Resources).Assembly));
+					resourceMan = new ResourceManager("DarwinPushPortSample.Properties.Resources", typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}
