@@ -119,7 +119,7 @@ namespace RttiPPT {
 
         public TSLocation() {
             this.supprField = false;
-            this.lengthField = ((ushort)(0));
+            this.lengthField = 0;
             this.detachFrontField = false;
         }
         
